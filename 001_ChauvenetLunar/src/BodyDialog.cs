@@ -10,6 +10,7 @@ namespace ChauvenetLunar {
 
         public BodyDialog(bool isMoon) {
             InitializeComponent();
+            Text = isMoon ? "Moon" : "Sun";
 
             // This clears the sample altitude text set by the designer, so the user starts with
             // blank fields.
