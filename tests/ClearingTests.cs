@@ -49,13 +49,8 @@ namespace ChauvenetLunar.Tests {
             return apparent - refraction + hp * Math.Cos(apparent - refraction);
         }
 
-        private double clear(double?[] degrees, out double? time) {
-            AlmanacForm almanac = new AlmanacForm();
-            string[] boxes = { "moonT0RADegBox", "moonT1RADegBox", "moonT2RADegBox" };
-            for (int i = 0; i < degrees.Length; i++) {
-                Forms.Type(almanac, boxes[i], degrees[i].HasValue ? degrees[i].ToString() : string.Empty);
-            }
-            Forms.Type(almanac, "t0HourBox", "6");
+        private double clear(out double? time, params string[] degrees) {
+            AlmanacForm almanac = Forms.Almanac(degrees);
             Forms.Ok(almanac);
             return Form1.ClearDistance(Form1.DmsStringsToRad("50", "30", "0"), Form1.DmsStringsToRad("40", "", ""),
                 _moon, _sun, _atmosphere, almanac, out time);
@@ -64,24 +59,24 @@ namespace ChauvenetLunar.Tests {
         [Fact]
         public void ClearingWithThreeDistancesSolvesForTheSecondDifference() {
             double? time;
-            Assert.Equal(_distance, clear(new double?[] { 50, 51.5, 53.05 }, out time), 6);
+            Assert.Equal(_distance, clear(out time, "50", "51.5", "53.05"), 6);
             // d = D0 + n A + n (n - 1) / 2 B, solved for n as a quadratic.
             double d0 = Angle.DegToRad(50), a = Angle.DegToRad(1.5), b = Angle.DegToRad(0.05);
             double p = a - b / 2, n = (-p + Math.Sqrt(p * p - 2 * b * (d0 - _distance))) / b;
-            Assert.Equal(6 + 3 * n, time.Value, 4);
+            Assert.Equal(6.5 + 3 * n, time.Value, 4);
         }
 
         [Fact]
         public void ClearingWithTwoDistancesInterpolatesLinearly() {
             double? time;
-            clear(new double?[] { 50, 51.5, null }, out time);
-            Assert.Equal(6 + 3 * (_distance - Angle.DegToRad(50)) / Angle.DegToRad(1.5), time.Value, 4);
+            clear(out time, "50", "51.5");
+            Assert.Equal(6.5 + 3 * (_distance - Angle.DegToRad(50)) / Angle.DegToRad(1.5), time.Value, 4);
         }
 
         [Fact]
         public void ClearingWithoutDistancesGivesNoTime() {
             double? time;
-            Assert.Equal(_distance, clear(new double?[0], out time), 6);
+            Assert.Equal(_distance, clear(out time), 6);
             Assert.Null(time);
         }
     }

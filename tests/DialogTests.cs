@@ -106,20 +106,9 @@ namespace ChauvenetLunar.Tests {
             Assert.Equal(Angle.DegreesToRadians(-0.5), Form1.DmsStringsToRad("-0", "30", string.Empty), 7);
         }
 
-        private static AlmanacForm almanac(params string[] degrees) {
-            AlmanacForm form = new AlmanacForm();
-            string[] boxes = { "moonT0RADegBox", "moonT1RADegBox", "moonT2RADegBox" };
-            for (int i = 0; i < degrees.Length; i++) {
-                Forms.Type(form, boxes[i], degrees[i]);
-            }
-            Forms.Type(form, "t0HourBox", "6");
-            Forms.Type(form, "t0MinBox", "30");
-            return form;
-        }
-
         [Fact]
         public void AlmanacFormReadsDistancesAndTime() {
-            AlmanacForm form = almanac("50", "51.5", "53");
+            AlmanacForm form = Forms.Almanac("50", "51.5", "53");
             Forms.Ok(form);
             Assert.Equal(DialogResult.OK, form.DialogResult);
             Assert.True(form.ThreeDistances);
@@ -134,7 +123,7 @@ namespace ChauvenetLunar.Tests {
         [InlineData("min", "90")]
         [InlineData("sec", "5400")]
         public void AlmanacFormReadsEachIntervalUnit(string unit, string interval) {
-            AlmanacForm form = almanac();
+            AlmanacForm form = Forms.Almanac();
             ComboBox units = Forms.Get<ComboBox>(form, "intervalUnitBox");
             units.SelectedIndex = units.FindString(unit);
             Forms.Type(form, "intervalBox", interval);
@@ -151,7 +140,7 @@ namespace ChauvenetLunar.Tests {
         [InlineData("raDecButton", 15.0)]
         [InlineData("haDecButton", 1.0)]
         public void AlmanacFormSeparatesMoonAndSunPositions(string mode, double scale) {
-            AlmanacForm form = almanac("2", "2", "3");
+            AlmanacForm form = Forms.Almanac("2", "2", "3");
             Forms.Get<RadioButton>(form, mode).Checked = true;
             foreach (string t in new[] { "T0", "T1", "T2" }) {
                 Forms.Type(form, "moon" + t + "DecDegBox", "10");
@@ -169,7 +158,7 @@ namespace ChauvenetLunar.Tests {
 
         [Fact]
         public void AlmanacFormRejectsASingleDistance() {
-            AlmanacForm form = almanac("50");
+            AlmanacForm form = Forms.Almanac("50");
             Exception e = Assert.Throws<Exception>(() => Forms.Ok(form));
             Assert.Equal("0, 2, or 3 lunar distances must be supplied", e.Message);
             Assert.Equal(DialogResult.None, form.DialogResult);

@@ -22,6 +22,20 @@ namespace ChauvenetLunar.Tests {
             Get<TextBox>(form, name).Text = text;
         }
 
+        /// <summary>
+        /// An AlmanacForm in distance mode with the given distances in degrees and T0 6h 30m.
+        /// </summary>
+        public static AlmanacForm Almanac(params string[] degrees) {
+            AlmanacForm form = new AlmanacForm();
+            string[] boxes = { "moonT0RADegBox", "moonT1RADegBox", "moonT2RADegBox" };
+            for (int i = 0; i < degrees.Length; i++) {
+                Type(form, boxes[i], degrees[i]);
+            }
+            Type(form, "t0HourBox", "6");
+            Type(form, "t0MinBox", "30");
+            return form;
+        }
+
         public static void Ok(Form form) {
             try {
                 form.GetType().GetMethod("okButton_Click", _private).Invoke(form, new object[] { null, EventArgs.Empty });
