@@ -151,18 +151,18 @@ namespace ChauvenetLunar {
         public static float ReducedRefraction(float refractedAltitude, Atmosphere atm) {
             // The complement turns the altitude into a zenith distance, which is converted to
             // degrees for getSofaJplRefraction.
-            float appParal = (float)Angle.RadToDeg(Angle.Complement(refractedAltitude));
+            float refractedZDDeg = (float)Angle.RadToDeg(Angle.Complement(refractedAltitude));
             // The refraction comes back in arcseconds; it is divided by 3600 and converted to
             // radians before being divided by the cosine of the altitude. The quotient grows
             // without bound as the altitude nears 90°.
-            return (float)(Angle.DegToRad(getSofaJplRefraction(appParal, atm) / 3600f) / Math.Cos(refractedAltitude));
+            return (float)(Angle.DegToRad(getSofaJplRefraction(refractedZDDeg, atm) / 3600f) / Math.Cos(refractedAltitude));
         }
 
         /// <summary>
         /// get mean refraction from Table 14 of Meeus
         /// </summary>
         /// <param name="altitude">the observed altitude in radians</param>
-        /// <returns>the refraction in arcsec</returns>
+        /// <returns>the refraction in radians</returns>
         private static float meanRefraction(float altitude) {
             // Altitudes outside the tabulated range are rejected rather than extrapolated.
             if (altitude < _altitudeLowerLimit || altitude > _altitudeUpperLimit) {
@@ -175,7 +175,7 @@ namespace ChauvenetLunar {
 	        do {
 		        ++i;
 	        } while (_table14[i].LastArgument < altitude);
-	        return _table14[i].Interpolate(altitude, 1); // refraction in arcsec
+	        return _table14[i].Interpolate(altitude, 1); // refraction in radians
         }
 
         /// <summary>
@@ -365,22 +365,22 @@ namespace ChauvenetLunar {
         private static float getSofaRefraction(float refractedZD, float airTemperature, float barometerTemperature, float apparentMercuryHeight) {
             double tanz = Math.Tan(Angle.DegToRad(refractedZD));
             double inchesToMb = Atmosphere.MillibarsPerInchHg;
-            // Despite its name, this variable holds the pressure in millibars, reduced to 32°F,
-            // which Refco takes as its pressure argument.
-            double arcsecs = inchesToMb * GetAirPressure32F(apparentMercuryHeight, barometerTemperature);
+            // The pressure in millibars, reduced to 32°F, which Refco takes as its pressure
+            // argument.
+            double pressureMb = inchesToMb * GetAirPressure32F(apparentMercuryHeight, barometerTemperature);
             double refa = 0.0, refb = 0.0;
-            double tdk = FahrToCel(airTemperature);
+            double airTempC = FahrToCel(airTemperature);
             
             // The temperature argument is the air temperature in °C. Relative humidity is 0.5 and
             // the wavelength is 0.55 micrometres.
-            HirosePS.Sofa.Refco(arcsecs, tdk, 0.5, 0.55, ref refa, ref refb); // p=atmospheric pressure, mb
+            HirosePS.Sofa.Refco(pressureMb, airTempC, 0.5, 0.55, ref refa, ref refb); // p=atmospheric pressure, mb
                                                                             //rh = 0.5
                                                                              // wl = 0.55
             return 3600.0f * ((float)Angle.RadToDeg(tanz * (refa + (refb * tanz * tanz))));   // return result in seconds
         }
 
         /// <summary>
-        /// using HirosePS.SofaJpl.Atmosphere methods, convert parallax to refraction in arcsecs
+        /// using HirosePS.SofaJpl.Atmosphere methods, get refraction in arcsecs
         /// </summary>
         /// <param name="refractedZDDeg">angular distance from zenith in deg</param>
         /// <param name="atm">cached HirosePS.SofaJpl.Atmosphere</param>
@@ -388,10 +388,10 @@ namespace ChauvenetLunar {
         private static float getSofaJplRefraction(float refractedZDDeg, Atmosphere atm) {
             // The zenith distance is turned back into an altitude in radians before Unrefract is
             // called.
-            double refractedZD = Angle.Complement(Angle.DegToRad(refractedZDDeg));
-            double appZD = atm.Unrefract(refractedZD);
+            double refractedAltitude = Angle.Complement(Angle.DegToRad(refractedZDDeg));
+            double unrefractedAltitude = atm.Unrefract(refractedAltitude);
             // The refracted minus the unrefracted value, in radians, is converted to arcseconds.
-            return 3600.0f * ((float)Angle.RadToDeg(refractedZD - appZD));
+            return 3600.0f * ((float)Angle.RadToDeg(refractedAltitude - unrefractedAltitude));
         }
 
         /// <summary>
