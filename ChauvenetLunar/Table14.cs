@@ -80,23 +80,17 @@ namespace ChauvenetLunar {
 
         // encapsulated tables of the above data arrays
         private static Table14Array _subtable1 =
-            new Table14Array(_array1, (float)Angle.DegreesToRadians(5.0),
-                (float)Angle.DmsToRad(0, 5.0, 0.0));
+            new Table14Array(_array1, _array1Begin, _array1Step);
         private static Table14Array _subtable2 =
-            new Table14Array(_array2, (float)Angle.DegreesToRadians(15.0),
-                (float)Angle.DmsToRad(0, 10.0, 0.0));
+            new Table14Array(_array2, _array2Begin, _array2Step);
         private static Table14Array _subtable3 =
-            new Table14Array(_array3, (float)Angle.DegreesToRadians(23.0),
-                (float)Angle.DmsToRad(0.0, 20.0, 0.0));
+            new Table14Array(_array3, _array3Begin, _array3Step);
         private static Table14Array _subtable4 =
-            new Table14Array(_array4, (float)Angle.DegreesToRadians(27.0),
-                (float)Angle.DmsToRad(0.0, 30.0, 0.0));
+            new Table14Array(_array4, _array4Begin, _array4Step);
         private static Table14Array _subtable5 =
-            new Table14Array(_array5, (float)Angle.DegreesToRadians(45.0),
-                (float)Angle.DmsToRad(1.0, 0.0, 0.0));
+            new Table14Array(_array5, _array5Begin, _array5Step);
         private static Table14Array _subtable6 =
-            new Table14Array(_array6, (float)Angle.DegreesToRadians(60.0),
-                (float)Angle.DmsToRad(1.0, 0.0, 0.0));
+            new Table14Array(_array6, _array6Begin, _array6Step);
 
         private static OneDimensionalTable[] _table14;
 
