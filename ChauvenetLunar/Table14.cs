@@ -265,8 +265,6 @@ namespace ChauvenetLunar {
                                                     float barometerTemperature1, float logT1, float barometerTemperature2, float logT2,
                                                      float airTemperature1, float logGamma1, float airTemperature2, float logGamma2) {
 
-            float firstControl = refractedZD;
-            
             // Each table holds only the two bracketing rows, so every factor is interpolated
             // linearly between them.
             OneDimensionalTable alphaTable = new OneDimensionalTable(new float[] { logAlpha1, logAlpha2 }, zenithDistance1, zenithDistance2);
@@ -276,16 +274,16 @@ namespace ChauvenetLunar {
             OneDimensionalTable TTable = new OneDimensionalTable(new float[] { logT1, logT2 }, barometerTemperature1, barometerTemperature2);
             OneDimensionalTable GammaTable    = new OneDimensionalTable(new float[] { logGamma1, logGamma2 }, airTemperature1, airTemperature2);
 
-            float logAlpha     = alphaTable.Interpolate(firstControl, 1);
-            float A            = ATable.Interpolate(firstControl, 1);
-            float lambda       = lambdaTable.Interpolate(firstControl, 1);
+            float logAlpha     = alphaTable.Interpolate(refractedZD, 1);
+            float A            = ATable.Interpolate(refractedZD, 1);
+            float lambda       = lambdaTable.Interpolate(refractedZD, 1);
             float logB         = BTable.Interpolate(apparentMercuryHeight, 1);
             float logT         = TTable.Interpolate(barometerTemperature, 1);
             float logGamma     = GammaTable.Interpolate(airTemperature, 1);
             float logBSumTerms = logB + logT;
             // This is Bessel's form r = α·(B·T)^A·γ^λ·tan z written with base-10 logarithms. A
             // scales the combined pressure term and λ scales the air temperature term.
-            return (float)(Math.Pow(10.0, (double)(logAlpha + A * logBSumTerms + lambda * logGamma)) * Math.Tan(Angle.DegToRad(refractedZD)));
+            return (float)(Math.Pow(10.0, logAlpha + A * logBSumTerms + lambda * logGamma) * Math.Tan(Angle.DegToRad(refractedZD)));
         }
 
         /// <summary>
@@ -495,7 +493,7 @@ namespace ChauvenetLunar {
                 // 0.0028808 rad. Each entry is meant to be converted exactly once, so the ranges
                 // passed to InsertMinutes must not overlap.
                 this._array[i] = 
-                    (float)Angle.DmsToRad(0, (double)minutes, (double)this._array[i]);
+                    (float)Angle.DmsToRad(0, minutes, this._array[i]);
             }
         }
 
