@@ -47,7 +47,7 @@ namespace ChauvenetLunar {
             _alt = Form1.DmsStringsToRad(altDegBox.Text, altMinBox.Text, altSecBox.Text);
             _sd = Form1.DmsStringsToRad(sdDegBox.Text, sdMinBox.Text, sdSecBox.Text);
             _hp = Form1.DmsStringsToRad(hpDegBox.Text, hpMinBox.Text, hpSecBox.Text);
-            // Declaration has only a degrees box, so its minutes and seconds are passed as empty
+            // Declination has only a degrees box, so its minutes and seconds are passed as empty
             // strings.
             _dec = Form1.DmsStringsToRad(decDegBox.Text, string.Empty, string.Empty);
             DialogResult = DialogResult.OK;
