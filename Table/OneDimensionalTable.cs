@@ -47,7 +47,7 @@ namespace Table {
                 case 1:
                     return linearInterpolate(argument);
                 default:
-                    throw new ArgumentException(string.Format("Higher difference interpolation not supported."));
+                    throw new ArgumentException("Higher difference interpolation not supported.");
             }
         }
 

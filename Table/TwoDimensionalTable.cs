@@ -67,7 +67,7 @@ namespace Table {
                 case 1:
                     return linearInterpolate(rowArgument, columnArgument);
                 default:
-                    throw new ArgumentException(string.Format("Higher difference interpolation not supported."));
+                    throw new ArgumentException("Higher difference interpolation not supported.");
             }
         }
 
