@@ -309,6 +309,11 @@ namespace ChauvenetLunar
             t1RALabel.Text = "HA at t1";
             t2RALabel.Text = "HA at t2";
         }
+
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            return Program.ProcessDialogKey(() => base.ProcessDialogKey(keyData));
+        }
         #endregion
         #region Properties
         public float Distance0

@@ -117,6 +117,10 @@ namespace ChauvenetLunar {
             DialogResult = DialogResult.OK;
         }
 
+        protected override bool ProcessDialogKey(Keys keyData) {
+            return Program.ProcessDialogKey(() => base.ProcessDialogKey(keyData));
+        }
+
         private float cToF(float degC) {
             return (degC * 1.8f) + 32.0f;
         }

@@ -52,5 +52,9 @@ namespace ChauvenetLunar {
             _dec = Form1.DmsStringsToRad(decDegBox.Text, string.Empty, string.Empty);
             DialogResult = DialogResult.OK;
         }
+
+        protected override bool ProcessDialogKey(Keys keyData) {
+            return Program.ProcessDialogKey(() => base.ProcessDialogKey(keyData));
+        }
     }
 }

@@ -95,6 +95,10 @@ namespace ChauvenetLunar {
             }
         }
 
+        protected override bool ProcessDialogKey(Keys keyData) {
+            return Program.ProcessDialogKey(() => base.ProcessDialogKey(keyData));
+        }
+
         private static double parseBox(string text) {
             return text.Trim().Length == 0 ? 0.0 : double.Parse(text);
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Windows.Forms;
 using HirosePS.SofaJpl;
 using Xunit;
@@ -96,6 +97,25 @@ namespace ChauvenetLunar.Tests {
             Assert.Equal(Angle.DmsToRad(0, 15, 30), moon.SD, 7);
             Assert.Equal(Angle.DmsToRad(0, 56, 0), moon.HP, 7);
             Assert.Equal(Angle.DegreesToRadians(-5.5), moon.Dec, 6);
+        }
+
+        [Fact]
+        public void EnterOnABadFieldHandsTheExceptionToThreadExceptionAndStaysOpen() {
+            Exception handled = null;
+            ThreadExceptionEventHandler record = (sender, e) => handled = e.Exception;
+            Application.ThreadException += record;
+            // The AcceptButton clicks only on a form that is shown.
+            using (BodyDialog moon = new BodyDialog(true)) {
+                moon.Show();
+                Forms.Type(moon, "altDegBox", "x");
+                try {
+                    Assert.True(Forms.Enter(moon));
+                } finally {
+                    Application.ThreadException -= record;
+                }
+                Assert.IsType<FormatException>(handled);
+                Assert.Equal(DialogResult.None, moon.DialogResult);
+            }
         }
 
         [Fact]

@@ -37,10 +37,22 @@ namespace ChauvenetLunar.Tests {
         }
 
         public static void Ok(Form form) {
+            invoke(form, "okButton_Click", null, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Enter, by the key path that clicks the form's AcceptButton.
+        /// </summary>
+        public static bool Enter(Form form) {
+            return (bool)invoke(form, "ProcessDialogKey", Keys.Enter);
+        }
+
+        private static object invoke(Form form, string name, params object[] args) {
             try {
-                form.GetType().GetMethod("okButton_Click", _private).Invoke(form, new object[] { null, EventArgs.Empty });
+                return form.GetType().GetMethod(name, _private).Invoke(form, args);
             } catch (TargetInvocationException e) {
                 ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                return null;
             }
         }
     }
